@@ -1,0 +1,13 @@
+using MvvmCross.Platform;
+using MvvmCross.Platform.Plugins;
+
+namespace WellaNor.Base.Settings.Core
+{
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            Mvx.Resolve<IMvxPluginManager>().EnsurePlatformAdaptionLoaded<PluginLoader>();
+        }
+    }
+}

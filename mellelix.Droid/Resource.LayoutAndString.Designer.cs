@@ -4,7 +4,7 @@ namespace mellelix.Droid
 {
 	public partial class Resource
 	{
-		public  partial  class Layout
+		public partial class Layout
 		{
 			
 			// aapt resource value: 0x7f040000
@@ -650,7 +650,7 @@ namespace mellelix.Droid
 			}
 		}
 		
-		public  partial  class String
+		public partial class String
 		{
 			
 			// aapt resource value: 0x7f090039
